@@ -1,5 +1,3 @@
-using VoxelBusters.Utility;
-
 namespace VoxelBusters.Utility
 {
 	/// <summary>
